@@ -49,9 +49,6 @@ namespace Mileria.GXW3.WorkWindow.Parameter.IntelliParameterDlg.PosiSpeed
 		/// </returns>
 		static public StringResource GetInstance()
 		{
-			// The local copy is never used; the method returns the same shared instance as
-			// Instance.
-			StringResource dummy = m_OwnInstance;
 			return m_OwnInstance;
 		}
 
